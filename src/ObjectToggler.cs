@@ -7,7 +7,6 @@ public class ObjectToggler : MonoBehaviour
     /// Assign in the Inspector; Hide and Show use it without a null check.
     /// </summary>
     public GameObject TargetObject;
-    public ObjectToggler() { }
     public void Hide()
     {
         TargetObject.SetActive(false);
